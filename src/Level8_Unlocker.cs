@@ -1,0 +1,15 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Level8_Unlocker : MonoBehaviour
+{
+
+    public new virtual void OnTriggerEnter(Collider finish)
+    {
+        // Name comparison is case-sensitive, so "Player" must match exactly.
+        if (finish.gameObject.name == "Player")
+        {
+            PlayerPrefs.SetInt("SavedLevel8", 8);
+        }     
+    }
+}
