@@ -4,7 +4,7 @@ using UnityEngine;
 public class Level4_Unlocker : MonoBehaviour
 {
 
-    public new virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider finish)
     {
         // Matches on the object's name, so the player object must be named exactly "Player".
         if (finish.gameObject.name == "Player")

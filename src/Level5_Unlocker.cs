@@ -4,7 +4,7 @@ using UnityEngine;
 public class Level5_Unlocker : MonoBehaviour
 {
 
-    public new virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider finish)
     {
         // Only an object named exactly "Player" unlocks; tags are ignored.
         if (finish.gameObject.name == "Player")

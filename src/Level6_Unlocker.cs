@@ -4,7 +4,7 @@ using UnityEngine;
 public class Level6_Unlocker : MonoBehaviour
 {
 
-    public new virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider finish)
     {
         // Requires the entering object's name to be exactly "Player".
         if (finish.gameObject.name == "Player")

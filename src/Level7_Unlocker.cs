@@ -4,7 +4,7 @@ using UnityEngine;
 public class Level7_Unlocker : MonoBehaviour
 {
 
-    public new virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider finish)
     {
         // A renamed player object would never trigger this save.
         if (finish.gameObject.name == "Player")

@@ -4,7 +4,7 @@ using UnityEngine;
 public class Level8_Unlocker : MonoBehaviour
 {
 
-    public new virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider finish)
     {
         // Name comparison is case-sensitive, so "Player" must match exactly.
         if (finish.gameObject.name == "Player")

@@ -4,7 +4,7 @@ using UnityEngine;
 public class Level9_Unlocker : MonoBehaviour
 {
 
-    public new virtual void OnTriggerEnter(Collider finish)
+    public virtual void OnTriggerEnter(Collider finish)
     {
         // Fires on every entry; repeated saves just rewrite the same value.
         if (finish.gameObject.name == "Player")
